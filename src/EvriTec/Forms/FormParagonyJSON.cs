@@ -139,11 +139,10 @@ namespace EvriTec.Forms
                             }
                             else if (plat.Count == 1)
                             {
-                                // Reads the first entry of the full platnosc list. A blank name is
-                                // shown as "gotówka".
-                                wdr.FORMA_PLATNOSCI = rp.JPK.content[0].paragon.platnosc[0].forma;
-                                if (!string.IsNullOrEmpty(rp.JPK.content[0].paragon.platnosc[0].nazwa))
-                                    wdr.FORMA_PLATNOSCI_NAZWA = rp.JPK.content[0].paragon.platnosc[0].nazwa;
+                                // The one real payment. A blank name is shown as "gotówka".
+                                wdr.FORMA_PLATNOSCI = plat[0].forma;
+                                if (!string.IsNullOrEmpty(plat[0].nazwa))
+                                    wdr.FORMA_PLATNOSCI_NAZWA = plat[0].nazwa;
                                 else
                                     wdr.FORMA_PLATNOSCI_NAZWA = "gotówka";
                             }
@@ -175,10 +174,9 @@ namespace EvriTec.Forms
                         wdr.ILOSC_POZ = null;
                         wdr.WARTOSC_CSB_PRZED_RABATEM = null;
                         wdr.WARTOSC_RABAT = null;
-                        // Non-fiscal printouts and daily reports replace any earlier entry with
-                        // the same NUMER, so the later line in JSONIn wins. The match is on NUMER
-                        // alone, whatever the earlier entry's type.
-                        var o = ListaWydrukow.Where(p => p.NUMER == wdr.NUMER).FirstOrDefault();
+                        // Non-fiscal printouts and daily reports replace any earlier entry of the
+                        // same type and NUMER, so the later line in JSONIn wins.
+                        var o = ListaWydrukow.Where(p => p.NUMER == wdr.NUMER && p.RODZAJ_WYDRUKU == wdr.RODZAJ_WYDRUKU).FirstOrDefault();
                         // The cast to object makes this a reference null check that ignores any ==
                         // operator defined on Wydruk.
                         if ((object)o != null)
@@ -194,7 +192,7 @@ namespace EvriTec.Forms
                         wdr.ILOSC_POZ = null;
                         wdr.WARTOSC_CSB_PRZED_RABATEM = null;
                         wdr.WARTOSC_RABAT = null;
-                        var o = ListaWydrukow.Where(p => p.NUMER == wdr.NUMER).FirstOrDefault();
+                        var o = ListaWydrukow.Where(p => p.NUMER == wdr.NUMER && p.RODZAJ_WYDRUKU == wdr.RODZAJ_WYDRUKU).FirstOrDefault();
                         if ((object)o != null)
                             ListaWydrukow.Remove(o);
                         ListaWydrukow.Add(wdr);
@@ -267,11 +265,9 @@ namespace EvriTec.Forms
                             pozycja.PTU = poz.towar.idStPTU;
                             pozycja.NAZWA_VAT = ZwrocNazweVAT(vat, poz.towar.idStPTU);
                             double il;
-                            // The quantity arrives with a dot and is parsed with the current
-                            // culture, so this relies on comma being the decimal separator. For
-                            // example, "1.5" becomes "1,5" and then 1.5. A failed parse leaves
-                            // ILOSC at its default.
-                            if (double.TryParse(poz.towar.ilosc.Replace(".", ","), out il))
+                            // The quantity arrives with a dot, whatever the current culture. For
+                            // example, "1.5" gives 1.5. A failed parse leaves ILOSC at its default.
+                            if (double.TryParse(poz.towar.ilosc, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out il))
                             {
                                 pozycja.ILOSC = il;
                             }
@@ -1276,6 +1272,10 @@ namespace EvriTec.Forms
             this.dgvRDVATSprzedaz.TabIndex = 1;
             this.dgvRDVATSprzedaz.SelectionChanged += new System.EventHandler(this.dgvRDVATSprzedaz_SelectionChanged);
             // 
+            // bsRapDobowyVATSprzed
+            // 
+            this.bsRapDobowyVATSprzed.DataSource = typeof(System.Collections.Generic.KeyValuePair<string, string>);
+            // 
             // dataGridViewTextBoxColumn1
             // 
             this.dataGridViewTextBoxColumn1.DataPropertyName = "key";
@@ -1337,6 +1337,10 @@ namespace EvriTec.Forms
             this.dgvRapDobowyVATLista.Size = new System.Drawing.Size(355, 54);
             this.dgvRapDobowyVATLista.TabIndex = 0;
             this.dgvRapDobowyVATLista.SelectionChanged += new System.EventHandler(this.dgvRapDobowyVATLista_SelectionChanged);
+            // 
+            // bsRapDobowyVATLista
+            // 
+            this.bsRapDobowyVATLista.DataSource = typeof(System.Collections.Generic.KeyValuePair<string, string>);
             // 
             // Column19
             // 
@@ -1497,6 +1501,7 @@ namespace EvriTec.Forms
             this.dgvParagonPoz.Size = new System.Drawing.Size(574, 254);
             this.dgvParagonPoz.TabIndex = 3;
             this.dgvParagonPoz.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvParagonPoz_CellFormatting);
+            this.dgvParagonPoz.RowPrePaint += new System.Windows.Forms.DataGridViewRowPrePaintEventHandler(this.dgvParagonPoz_RowPrePaint);
             // 
             // Column15
             // 
@@ -1578,6 +1583,7 @@ namespace EvriTec.Forms
             // bsPozycjeParagonu
             // 
             this.bsPozycjeParagonu.AllowNew = false;
+            this.bsPozycjeParagonu.DataSource = typeof(EvriTec.Klasy.ParagonPozycja);
             this.bsPozycjeParagonu.ListChanged += new System.ComponentModel.ListChangedEventHandler(this.bsPozycjeParagonu_ListChanged);
             // 
             // panel4
@@ -1727,6 +1733,7 @@ namespace EvriTec.Forms
             // bsVATSuma
             // 
             this.bsVATSuma.AllowNew = false;
+            this.bsVATSuma.DataSource = typeof(EvriTec.Klasy.ParagonPodsumowanieVATPozycja);
             // 
             // groupBox2
             // 
