@@ -34,6 +34,11 @@ namespace EvriTec.Tests
             string n = Environment.NewLine;
             Assert.Equal("{" + n + "    \"a\":{" + n + "        \"b\":[" + n + "            1," + n + "            {" + n
                 + "                \"c\":\"x,y\"" + n + "            }" + n + "        ]" + n + "    }," + n + "    \"d\":\"e\"" + n + "}", jsonout);
+
+            jsonout = komunikat = null;
+            Assert.Equal(0, evriTec.JSONFormatowanie("", ref jsonout, ref komunikat));
+            Assert.Equal("", jsonout);
+            Assert.Equal("", komunikat);
         }
 
         [Fact]
