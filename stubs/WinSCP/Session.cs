@@ -20,9 +20,9 @@ namespace WinSCP
             bool odrzucony = false;
             if (!string.IsNullOrEmpty(odcisk))
             {
+                string[] czesci = odcisk.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 klient.HostKeyReceived += (s, e) =>
                 {
-                    string[] czesci = odcisk.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                     string sha256;
                     using (var sha = SHA256.Create()) sha256 = Convert.ToBase64String(sha.ComputeHash(e.HostKey)).TrimEnd('=');
                     e.CanTrust = czesci[czesci.Length - 1].TrimEnd('=') == sha256 && (czesci.Length == 1 || czesci[0] == e.HostKeyName);

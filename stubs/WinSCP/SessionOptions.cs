@@ -15,8 +15,8 @@ namespace WinSCP
         public string UserName { get; set; }
         public string Password { get; set; }
         /// <summary>
-        /// SHA-256 host key fingerprint as "ssh-keygen -l" prints it ("ssh-ed25519 255 9lzw35m1...")
-        /// or only its base64 part; null accepts any host key.
+        /// SHA-256 host key fingerprint spelt "ssh-ed25519 255 9lzw35m1...", or only its base64 part
+        /// (what follows "SHA256:" in "ssh-keygen -l -E sha256"); null accepts any host key.
         /// </summary>
         public string SshHostKeyFingerprint { get; set; }
     }

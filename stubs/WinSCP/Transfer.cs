@@ -13,7 +13,7 @@ namespace WinSCP
     {
         /// <summary>Files are always sent byte for byte.</summary>
         public TransferMode TransferMode { get; set; }
-        /// <summary>The uploaded file gets the server's time of writing.</summary>
+        /// <summary>Not applied: the uploaded file always gets the server's time of writing.</summary>
         public bool PreserveTimestamp { get; set; }
     }
 
