@@ -123,6 +123,8 @@ namespace EvriTec.Tests
                 Assert.Equal("7,9", numery());
                 rodzaj.SelectedIndex = 0;
 
+                // The last row selected, then a filter that leaves fewer rows.
+                Wybierz(form, 4);
                 var numer = Znajdz<TextBox>(form, "tbNumer");
                 numer.Text = "7";
                 Assert.Equal("7,7", numery());

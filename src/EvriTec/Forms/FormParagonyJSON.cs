@@ -209,7 +209,11 @@ namespace EvriTec.Forms
             // keeps all. The text search ignores case and runs over the raw JSON line, field names
             // included. ToList hands bsWydruki a snapshot, so it must be rebuilt after
             // ListaWydrukow changes.
-            bsWydruki.DataSource = ListaWydrukow.Where(w => cbRodzajWydruku.SelectedValue == null || w.RODZAJ_WYDRUKU == (ERodzajWydruku)cbRodzajWydruku.SelectedValue).Where(x => string.IsNullOrEmpty(tbNumer.Text.Trim()) || x.NUMER.Contains(tbNumer.Text)).Where(x => cbPozycjeZRabatem.SelectedIndex != 1 || x.WARTOSC_RABAT.HasValue).Where(x => cbPozycjeZRabatem.SelectedIndex != 2 || !x.WARTOSC_RABAT.HasValue).Where(x => string.IsNullOrEmpty(tbSzkukajWTresci.Text) || x.TxtContent.ToUpper().Contains(tbSzkukajWTresci.Text.ToUpper())).ToList();
+            var lista = ListaWydrukow.Where(w => cbRodzajWydruku.SelectedValue == null || w.RODZAJ_WYDRUKU == (ERodzajWydruku)cbRodzajWydruku.SelectedValue).Where(x => string.IsNullOrEmpty(tbNumer.Text.Trim()) || x.NUMER.Contains(tbNumer.Text)).Where(x => cbPozycjeZRabatem.SelectedIndex != 1 || x.WARTOSC_RABAT.HasValue).Where(x => cbPozycjeZRabatem.SelectedIndex != 2 || !x.WARTOSC_RABAT.HasValue).Where(x => string.IsNullOrEmpty(tbSzkukajWTresci.Text) || x.TxtContent.ToUpper().Contains(tbSzkukajWTresci.Text.ToUpper())).ToList();
+            // Mono's DataGridView moves its current cell to the old position while it rebuilds
+            // the rows, so a position past the end of a shorter, non-empty list is brought in first.
+            if (lista.Count > 0 && bsWydruki.Position >= lista.Count) bsWydruki.Position = lista.Count - 1;
+            bsWydruki.DataSource = lista;
         }
 
         private void bsWydruki_ListChanged(object sender, ListChangedEventArgs e)
