@@ -128,6 +128,11 @@ namespace EvriTec.Tests
                 var numer = Znajdz<TextBox>(form, "tbNumer");
                 numer.Text = "7";
                 Assert.Equal("7,7", numery());
+                // A receipt selected, then a filter that leaves none: its lines go too.
+                Wybierz(form, 0);
+                numer.Text = "99";
+                Assert.Empty(Wiersze(form, "dgvWydruki"));
+                Assert.Empty(Wiersze(form, "dgvParagonPoz"));
                 numer.Text = "";
 
                 var rabat = Znajdz<ComboBox>(form, "cbPozycjeZRabatem");

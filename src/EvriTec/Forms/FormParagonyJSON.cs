@@ -214,6 +214,9 @@ namespace EvriTec.Forms
             // the rows, so a position past the end of a shorter, non-empty list is brought in first.
             if (lista.Count > 0 && bsWydruki.Position >= lista.Count) bsWydruki.Position = lista.Count - 1;
             bsWydruki.DataSource = lista;
+            // Mono raises no CurrentChanged when the list becomes empty, so the details of the
+            // printout that was selected are cleared here.
+            if (lista.Count == 0) WczytajPozycjeParagonu();
         }
 
         private void bsWydruki_ListChanged(object sender, ListChangedEventArgs e)
