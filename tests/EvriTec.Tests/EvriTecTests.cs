@@ -35,6 +35,10 @@ namespace EvriTec.Tests
             Assert.Equal("{" + n + "    \"a\":{" + n + "        \"b\":[" + n + "            1," + n + "            {" + n
                 + "                \"c\":\"x,y\"" + n + "            }" + n + "        ]" + n + "    }," + n + "    \"d\":\"e\"" + n + "}", jsonout);
 
+            // Brackets and escaped quotes inside string values leave the layout alone.
+            evriTec.JSONFormatowanie("{\"t\":\"a[b]\",\"q\":\"\\\"x,y\"}", ref jsonout, ref komunikat);
+            Assert.Equal("{" + n + "    \"t\":\"a[b]\"," + n + "    \"q\":\"\\\"x,y\"" + n + "}", jsonout);
+
             jsonout = komunikat = null;
             Assert.Equal(0, evriTec.JSONFormatowanie("", ref jsonout, ref komunikat));
             Assert.Equal("", jsonout);
