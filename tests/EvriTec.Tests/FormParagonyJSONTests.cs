@@ -142,7 +142,7 @@ namespace EvriTec.Tests
                 Assert.Equal("9,8,7,3", numery());
                 rabat.SelectedIndex = 0;
 
-                Znajdz<TextBox>(form, "tbSzkukajWTresci").Text = "kasjera";
+                Znajdz<TextBox>(form, "tbSzukajWTresci").Text = "kasjera";
                 Assert.Equal("7,9,8,7,3", numery());
                 Znajdz<Button>(form, "btnSzukajWTresci").PerformClick();
                 Assert.Equal(new[] { "Wydruk niefiskalny" }, Wiersze(form, "dgvWydruki").Select(w => w[0]));

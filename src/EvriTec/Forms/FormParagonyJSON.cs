@@ -209,7 +209,7 @@ namespace EvriTec.Forms
             // keeps all. The text search ignores case and runs over the raw JSON line, field names
             // included. ToList hands bsWydruki a snapshot, so it must be rebuilt after
             // ListaWydrukow changes.
-            var lista = ListaWydrukow.Where(w => cbRodzajWydruku.SelectedValue == null || w.RODZAJ_WYDRUKU == (ERodzajWydruku)cbRodzajWydruku.SelectedValue).Where(x => string.IsNullOrEmpty(tbNumer.Text.Trim()) || x.NUMER.Contains(tbNumer.Text)).Where(x => cbPozycjeZRabatem.SelectedIndex != 1 || x.WARTOSC_RABAT.HasValue).Where(x => cbPozycjeZRabatem.SelectedIndex != 2 || !x.WARTOSC_RABAT.HasValue).Where(x => string.IsNullOrEmpty(tbSzkukajWTresci.Text) || x.TxtContent.ToUpper().Contains(tbSzkukajWTresci.Text.ToUpper())).ToList();
+            var lista = ListaWydrukow.Where(w => cbRodzajWydruku.SelectedValue == null || w.RODZAJ_WYDRUKU == (ERodzajWydruku)cbRodzajWydruku.SelectedValue).Where(x => string.IsNullOrEmpty(tbNumer.Text.Trim()) || x.NUMER.Contains(tbNumer.Text)).Where(x => cbPozycjeZRabatem.SelectedIndex != 1 || x.WARTOSC_RABAT.HasValue).Where(x => cbPozycjeZRabatem.SelectedIndex != 2 || !x.WARTOSC_RABAT.HasValue).Where(x => string.IsNullOrEmpty(tbSzukajWTresci.Text) || x.TxtContent.ToUpper().Contains(tbSzukajWTresci.Text.ToUpper())).ToList();
             // Mono's DataGridView moves its current cell to the old position while it rebuilds
             // the rows, so a position past the end of a shorter, non-empty list is brought in first.
             if (lista.Count > 0 && bsWydruki.Position >= lista.Count) bsWydruki.Position = lista.Count - 1;
@@ -494,7 +494,7 @@ namespace EvriTec.Forms
             PokazListeWydrukow();
         }
 
-        private void tbSzkukajWTresci_KeyPress(object sender, KeyPressEventArgs e)
+        private void tbSzukajWTresci_KeyPress(object sender, KeyPressEventArgs e)
         {
             // 13 is Enter, so the text search runs only on Enter or on the button, not on each
             // keystroke.
@@ -579,7 +579,7 @@ namespace EvriTec.Forms
             this.panel1 = new System.Windows.Forms.Panel();
             this.btnSzukajWTresci = new System.Windows.Forms.Button();
             this.imageList1 = new System.Windows.Forms.ImageList(this.components);
-            this.tbSzkukajWTresci = new System.Windows.Forms.TextBox();
+            this.tbSzukajWTresci = new System.Windows.Forms.TextBox();
             this.label6 = new System.Windows.Forms.Label();
             this.lbWydrukiIloscPoz = new System.Windows.Forms.Label();
             this.button1 = new System.Windows.Forms.Button();
@@ -699,7 +699,7 @@ namespace EvriTec.Forms
             // panel1
             // 
             this.panel1.Controls.Add(this.btnSzukajWTresci);
-            this.panel1.Controls.Add(this.tbSzkukajWTresci);
+            this.panel1.Controls.Add(this.tbSzukajWTresci);
             this.panel1.Controls.Add(this.label6);
             this.panel1.Controls.Add(this.lbWydrukiIloscPoz);
             this.panel1.Controls.Add(this.button1);
@@ -726,13 +726,13 @@ namespace EvriTec.Forms
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
             this.imageList1.Images.SetKeyName(0, "lupa.png");
             // 
-            // tbSzkukajWTresci
+            // tbSzukajWTresci
             // 
-            this.tbSzkukajWTresci.Location = new System.Drawing.Point(361, 6);
-            this.tbSzkukajWTresci.Name = "tbSzkukajWTresci";
-            this.tbSzkukajWTresci.Size = new System.Drawing.Size(326, 21);
-            this.tbSzkukajWTresci.TabIndex = 8;
-            this.tbSzkukajWTresci.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbSzkukajWTresci_KeyPress);
+            this.tbSzukajWTresci.Location = new System.Drawing.Point(361, 6);
+            this.tbSzukajWTresci.Name = "tbSzukajWTresci";
+            this.tbSzukajWTresci.Size = new System.Drawing.Size(326, 21);
+            this.tbSzukajWTresci.TabIndex = 8;
+            this.tbSzukajWTresci.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbSzukajWTresci_KeyPress);
             // 
             // label6
             // 
@@ -1861,7 +1861,7 @@ namespace EvriTec.Forms
         private ComboBox cbPozycjeZRabatem;
         private Label label5;
         private Button btnSzukajWTresci;
-        private TextBox tbSzkukajWTresci;
+        private TextBox tbSzukajWTresci;
         private Label label6;
         private ImageList imageList1;
         private Panel pnlRaportDobowy;
