@@ -112,14 +112,14 @@ namespace EvriTec.Forms
                         wdr.JSON = rp;
                         // Only positions with a towar count as items, which matches the rows shown
                         // in the receipt grid.
-                        wdr.ILOSC_POZ = rp.JPK.content[0].paragon.pozycja.Where(p => p.towar != null).ToList().Count;
+                        wdr.ILOSC_POZ = rp.JPK.content[0].paragon.pozycja.Where(p => p.towar != null).Count();
                         // Amounts are stored in hundredths. For example, zaplZwrot 1234 gives
                         // 12.34.
                         wdr.WARTOSC_CSB_PO_RABACIE = (double)rp.JPK.content[0].paragon.total.zaplZwrot / 100;
                         // Only the first position carrying a rabat is used, and its sign is
                         // flipped. For example, rabat.wart -250 gives WARTOSC_RABAT 2.50, and no
                         // discounted position gives null.
-                        wdr.WARTOSC_RABAT = rp.JPK.content[0].paragon.pozycja.Cast<JSONStruktury.Pozycja>().Where(p => p.rabat != null).FirstOrDefault() == null ? (double?)null : -1 * ((double)rp.JPK.content[0].paragon.pozycja.Cast<JSONStruktury.Pozycja>().Where(p => p.rabat != null).FirstOrDefault().rabat.wart / 100);
+                        wdr.WARTOSC_RABAT = rp.JPK.content[0].paragon.pozycja.Where(p => p.rabat != null).FirstOrDefault() == null ? (double?)null : -1 * ((double)rp.JPK.content[0].paragon.pozycja.Where(p => p.rabat != null).FirstOrDefault().rabat.wart / 100);
                         // With no discount, GetValueOrDefault adds 0, so the pre-discount value
                         // equals the paid value. For example, paid 10.00 with WARTOSC_RABAT 2.50
                         // gives 12.50.
@@ -156,7 +156,7 @@ namespace EvriTec.Forms
                         wdr.NUMER = rp.JPK.content[0].paragAnul.nrParag.ToString();
                         wdr.DATA = rp.JPK.content[0].paragAnul.zakSprzed.ToLocalTime();
                         wdr.JSON = rp;
-                        wdr.ILOSC_POZ = rp.JPK.content[0].paragAnul.pozycja.Where(p => p.towar != null).ToList().Count;
+                        wdr.ILOSC_POZ = rp.JPK.content[0].paragAnul.pozycja.Where(p => p.towar != null).Count();
                         // Cancelled receipts carry no amounts. Their null discount means the "NIE"
                         // discount filter includes them, as it does non-fiscal printouts and
                         // reports.
@@ -360,7 +360,7 @@ namespace EvriTec.Forms
                     {
                         // plZWSt is empty when no rate is "ZW", and then every rate is labelled as
                         // taxed net sales.
-                        if (s.idStPTU.ToString().ToUpper() != plZWSt)
+                        if (s.idStPTU.ToUpper() != plZWSt)
                             rapDobowyVATSprzedaz.Add("Sprzedaż netto w stawce " + s.idStPTU, ((decimal)s.netto / 100).ToString("#0.00"));
                         else
                             rapDobowyVATSprzedaz.Add("Sprzedaż zwolniona", ((decimal)s.netto / 100).ToString("#0.00"));
@@ -369,8 +369,8 @@ namespace EvriTec.Forms
                     // gets no PTU line.
                     foreach (Wartwgptu s in wdr.JSON.JPK.content[0].rapDob.sprzedPar.wartWgPTU)
                     {
-                        if (s.idStPTU.ToString().ToUpper() != plZWSt)
-                            rapDobowyVATSprzedaz.Add("Kwota PTU " + s.idStPTU, (((decimal)s.vat / 100)).ToString("#0.00"));
+                        if (s.idStPTU.ToUpper() != plZWSt)
+                            rapDobowyVATSprzedaz.Add("Kwota PTU " + s.idStPTU, ((decimal)s.vat / 100).ToString("#0.00"));
                     }
                     // The total is taken from podatekNal rather than summed from the lines above.
                     rapDobowyVATSprzedaz.Add("Suma PTU", ((decimal)wdr.JSON.JPK.content[0].rapDob.podatekNal / 100).ToString("#,##0.00"));
