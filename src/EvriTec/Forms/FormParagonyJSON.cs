@@ -389,7 +389,6 @@ namespace EvriTec.Forms
                     lbRDProgramowanieO.Text = wdr.JSON.JPK.content[0].rapDob.zdarzProgramO.ToString("#,##0");
                     lbRDZmianyWbazie.Text = wdr.JSON.JPK.content[0].rapDob.zmBazyTow.ToString("#,##0");
                     lbRDParagony.Text = wdr.JSON.JPK.content[0].rapDob.liczbaPar.ToString("#,##0");
-                    lbRDParagony.Text = wdr.JSON.JPK.content[0].rapDob.liczbaPar.ToString("#,##0");
                     // Shows the count and the value. For example, 3 and 4550 give "(3) 45.50".
                     lbRDParagAnul.Text = string.Format("({0:#,##0}) {1:#,##0.00}", wdr.JSON.JPK.content[0].rapDob.liczbaParAnul, (decimal)wdr.JSON.JPK.content[0].rapDob.wartParAnul / 100);
                     lbRDDokNiefisk.Text = wdr.JSON.JPK.content[0].rapDob.dokNiefisk.ToString("#,##0");
