@@ -495,9 +495,8 @@ namespace EvriTec.Forms
 
         private void tbSzukajWTresci_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // 13 is Enter, so the text search runs only on Enter or on the button, not on each
-            // keystroke.
-            if (e.KeyChar == 13) PokazListeWydrukow();
+            // The text search runs only on Enter or on the button, not on each keystroke.
+            if ((Keys)e.KeyChar == Keys.Enter) PokazListeWydrukow();
         }
 
         private void dgvWydruki_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
