@@ -177,8 +177,8 @@ namespace EvriTec.Forms
                         // Non-fiscal printouts and daily reports replace any earlier entry of the
                         // same type and NUMER, so the later line in JSONIn wins.
                         var o = ListaWydrukow.Where(p => p.NUMER == wdr.NUMER && p.RODZAJ_WYDRUKU == wdr.RODZAJ_WYDRUKU).FirstOrDefault();
-                        // The cast to object makes this a reference null check that ignores any ==
-                        // operator defined on Wydruk.
+                        // Wydruk is a struct, so the boxed value is never null: with no earlier
+                        // entry, o is an empty Wydruk that Remove does not find.
                         if ((object)o != null)
                             ListaWydrukow.Remove(o);
                         ListaWydrukow.Add(wdr);

@@ -259,7 +259,7 @@ namespace EvriTec.Klasy
     }
 
     /// <summary>
-    /// Daily report record. It sits outside JSONStruktures so it can use the namespace-level
+    /// Daily report record. It sits outside JSONStruktury so it can use the namespace-level
     /// Wartwgptu with netto and vat.
     /// </summary>
     public class Rapdob
