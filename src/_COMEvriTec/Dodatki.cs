@@ -25,7 +25,7 @@ namespace _COMEvriTec
             }
             if (arrtmp.Count() > 1)
             {
-                if (arrtmp.Count() > 1 && !int.TryParse(arrtmp[1], out Port)) throw new Exception("Niepoprawny port");
+                if (!int.TryParse(arrtmp[1], out Port)) throw new Exception("Niepoprawny port");
                 // A port of zero or below is rejected, so 0 returned always means no port given.
                 if (Port <= 0) throw new Exception("Niepoprawny port");
             }
